@@ -7,7 +7,7 @@ namespace AProgrammingThing
     public class Tests
     {
         [Fact]
-        public void HelpersStripDigitsNonDigitsAndLetters()
+        public void HelpersStripDigitsNonDigitsAndNonLetters()
         {
             Assert.Equal("Lv  go!", FunctionHelpers.RemoveDigits("Lv 12 go!"));
             Assert.Equal("12", FunctionHelpers.RemoveNonNumeric("Lv 12 go!"));
