@@ -13,7 +13,7 @@ namespace AProgrammingThing
                 throw new FileNotFoundException("Unable to open your last used level because the file you last used was moved.");
             }
             File.Copy(path, $"{Environment.CurrentDirectory}/tempLevel.txt");
-            Process.Start($"{Environment.CurrentDirectory}/AProgrammingThing.exe", $"{Environment.CurrentDirectory}/level.txt");
+            Process.Start($"{Environment.CurrentDirectory}/AProgrammingThing.exe", $"{Environment.CurrentDirectory}/tempLevel.txt");
         }
 
         public static void DeleteTempFile()
